@@ -139,5 +139,77 @@ namespace TRVIEWERLib
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         public virtual extern void AboutBox();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ScaleRangeChanged(_DScaleEvents_ScaleRangeChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ScaleRangeChanged(_DScaleEvents_ScaleRangeChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_TimeFormatChanged(_DScaleEvents_TimeFormatChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TimeFormatChanged(_DScaleEvents_TimeFormatChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ScaleColorChanged(_DScaleEvents_ScaleColorChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ScaleColorChanged(_DScaleEvents_ScaleColorChangedEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseUp(_DScaleEvents_MouseUpEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseUp(_DScaleEvents_MouseUpEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMove(_DScaleEvents_MouseMoveEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMove(_DScaleEvents_MouseMoveEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseDown(_DScaleEvents_MouseDownEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseDown(_DScaleEvents_MouseDownEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(_DScaleEvents_KeyUpEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(_DScaleEvents_KeyUpEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(_DScaleEvents_KeyPressEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(_DScaleEvents_KeyPressEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(_DScaleEvents_KeyDownEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(_DScaleEvents_KeyDownEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Error(_DScaleEvents_ErrorEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Error(_DScaleEvents_ErrorEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_DblClick(_DScaleEvents_DblClickEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DblClick(_DScaleEvents_DblClickEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Click(_DScaleEvents_ClickEventHandler A_1);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Click(_DScaleEvents_ClickEventHandler A_1);
     }
 }

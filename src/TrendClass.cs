@@ -627,5 +627,57 @@ namespace TRVIEWERLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_RulerPosChanged(_DTrendEvents_RulerPosChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_RulerPosChanged(_DTrendEvents_RulerPosChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_YScaleChanged(_DTrendEvents_YScaleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_YScaleChanged(_DTrendEvents_YScaleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CurveChanged(_DTrendEvents_CurveChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CurveChanged(_DTrendEvents_CurveChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_XScaleChanged(_DTrendEvents_XScaleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_XScaleChanged(_DTrendEvents_XScaleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_OwnerDrawUpdateCall(_DTrendEvents_OwnerDrawUpdateCallEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_OwnerDrawUpdateCall(_DTrendEvents_OwnerDrawUpdateCallEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseUp(_DTrendEvents_MouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseUp(_DTrendEvents_MouseUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseMove(_DTrendEvents_MouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseMove(_DTrendEvents_MouseMoveEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_MouseDown(_DTrendEvents_MouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_MouseDown(_DTrendEvents_MouseDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyUp(_DTrendEvents_KeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyUp(_DTrendEvents_KeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyPress(_DTrendEvents_KeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyPress(_DTrendEvents_KeyPressEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyDown(_DTrendEvents_KeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyDown(_DTrendEvents_KeyDownEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_DblClick(_DTrendEvents_DblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_DblClick(_DTrendEvents_DblClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Click(_DTrendEvents_ClickEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Click(_DTrendEvents_ClickEventHandler A_1);
 	}
 }

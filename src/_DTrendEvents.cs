@@ -87,91 +87,78 @@ namespace TRVIEWERLib
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.Click
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_ClickEventHandler();
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.DblClick
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_DblClickEventHandler();
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.KeyDown
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.KeyPress
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_KeyPressEventHandler(ref short KeyAscii);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.KeyUp
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.MouseDown
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.MouseMove
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.MouseUp
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.OwnerDrawUpdateCall
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_OwnerDrawUpdateCallEventHandler([System.Runtime.InteropServices.ComAliasName("StdType.OLE_HANDLE")] int hWnd, int IRLeft, int IRTop, int IRWidth, int IRHeight);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.XScaleChanged
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_XScaleChangedEventHandler();
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.CurveChanged
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_CurveChangedEventHandler(TRVIEWERLib.enumCurveNumbers CurveNr);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.YScaleChanged
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_YScaleChangedEventHandler(TRVIEWERLib.enumDataScaleNumbers YScaleNumber);
 
     // <summary>
     // Delegate to create an event handler for _DTrendEvents.RulerPosChanged
     // </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DTrendEvents_RulerPosChangedEventHandler(TRVIEWERLib.enumRulerStyle RulerStyle, int XPos, int YPos);
 }

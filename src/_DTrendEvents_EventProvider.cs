@@ -7,8 +7,9 @@ namespace TRVIEWERLib
 	/// Add and remove pairs for every control event. The provider implements each add by attaching
 	/// a separate sink per handler.
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(_DTrendEvents), typeof(_DTrendEvents_EventProvider))]
 	[System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden )))]
-	interface _DTrendEvents_Event
+	public interface _DTrendEvents_Event
 	{
 		void add_RulerPosChanged(_DTrendEvents_RulerPosChangedEventHandler A_1);
 		void remove_RulerPosChanged(_DTrendEvents_RulerPosChangedEventHandler A_1);
@@ -805,6 +806,34 @@ namespace TRVIEWERLib
 		public _DTrendEvents_EventProvider(object A_1)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)A_1;
+		}
+		/// <summary>
+		/// Unadvises every sink still attached, by its cookie, and releases the connection point,
+		/// leaving the provider as it was before its first add. With no sink attached it does
+		/// nothing.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int tmp1 = m_aEventSinkHelpers.Count;
+					for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
+					{
+						_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
+						m_ConnectionPoint.Unadvise(tmp13.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint=null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		public void Dispose()
 		{
