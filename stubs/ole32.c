@@ -13,6 +13,7 @@ static const GUID IID_IDispatch = { 0x00020400, 0x0000, 0x0000, { 0xC0, 0, 0, 0,
 static const GUID IID_IConnectionPointContainer = { 0xB196B284, 0xBAB4, 0x101A, { 0xB6, 0x9C, 0x00, 0xAA, 0x00, 0x34, 0x1D, 0x07 } };
 static const GUID IID_IConnectionPoint = { 0xB196B286, 0xBAB4, 0x101A, { 0xB6, 0x9C, 0x00, 0xAA, 0x00, 0x34, 0x1D, 0x07 } };
 static const GUID CLSID_Trend = { 0x6BA2FAD7, 0x992B, 0x11D0, { 0x88, 0x2F, 0x00, 0x00, 0xC0, 0x94, 0xBB, 0xBC } };
+static const GUID CLSID_Scale = { 0x6BA2FAD3, 0x992B, 0x11D0, { 0x88, 0x2F, 0x00, 0x00, 0xC0, 0x94, 0xBB, 0xBC } };
 
 #define CTL_OF(p, member) ((Ctl *)((char *)(p) - offsetof(Ctl, member)))
 #define QI(u, iid, ppv) ((HRESULT (*)(Unk *, const GUID *, void **))(u)->vtbl[0])(u, iid, ppv)
@@ -161,7 +162,7 @@ void release_all(Unk **s, int n)
 HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t ctx, const GUID *iid, void **ppv)
 {
 	(void)outer; (void)ctx;
-	Ctl *c = same(clsid, &CLSID_Trend) ? trend_new() : NULL;
+	Ctl *c = same(clsid, &CLSID_Trend) ? trend_new() : same(clsid, &CLSID_Scale) ? scale_new() : NULL;
 	if (!c) {
 		*ppv = NULL;
 		return REGDB_E_CLASSNOTREG;
