@@ -54,9 +54,12 @@ BSTR bstr_copy(const uint16_t *w, int n);
 int to_pixel(double v, double lo, double hi, int from, int span, int32_t *p);
 int to_value(int32_t p, double lo, double hi, int from, int span, double *v);
 
-/* OLE Automation dates */
-double make_time(int y, int mo, int d, int h, int mi, int s, int ms);
-int split_time(double t, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms);
+/* members both controls share: OLE Automation dates; a dialog or drawing that shows nothing; and
+   SetLicence, which accepts no key */
+double MakeTimeValue(Ctl *c, int16_t y, int16_t mo, int16_t d, int16_t h, int16_t mi, int16_t s, int16_t ms);
+VBOOL SplitTimeValue(Ctl *c, double t, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms);
+void Nothing(Ctl *c);
+void SetLicence(Ctl *c, BSTR key);
 
 Ctl *trend_new(void);
 Ctl *scale_new(void);

@@ -1,7 +1,8 @@
 /* Stand-in for Windows COM activation (ole32's CoCreateInstance) on this machine, built as
    libole32.so, which Mono loads for "ole32.dll" through LD_LIBRARY_PATH. It creates the native
    stand-ins of the trend and scale controls, and holds what they share: IUnknown, the connection
-   point for their events, BSTRs, pixel conversion and OLE Automation dates. It draws nothing. */
+   point for their events, BSTRs, pixel conversion, OLE Automation dates, and the members that show
+   nothing (dialogs, about box, the scale's printing) or refuse (SetLicence accepts no key). */
 #include <math.h>
 #include <stddef.h>
 #include <stdlib.h>
@@ -231,15 +232,17 @@ static void civil_from_days(long z, long *y, long *m, long *d)
 #define DAY_MS 86400000.0
 
 /* Before the epoch the OLE Automation date keeps the time of day as a positive fraction. */
-double make_time(int y, int mo, int d, int h, int mi, int s, int ms)
+double MakeTimeValue(Ctl *c, int16_t y, int16_t mo, int16_t d, int16_t h, int16_t mi, int16_t s, int16_t ms)
 {
+	(void)c;
 	long days = days_from_civil(y, mo, d) - OA_EPOCH;
 	double frac = (h * 3600000.0 + mi * 60000.0 + s * 1000.0 + ms) / DAY_MS;
 	return days >= 0 ? days + frac : days - frac;
 }
 
-int split_time(double t, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms)
+VBOOL SplitTimeValue(Ctl *c, double t, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms)
 {
+	(void)c;
 	if (!(fabs(t) < 3e6))
 		return 0;
 	long days = (long)t, yy, mm, dd;
@@ -253,5 +256,8 @@ int split_time(double t, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_
 		return 0;
 	*y = yy; *mo = mm; *d = dd;
 	*h = time / 3600000; *mi = time / 60000 % 60; *s = time / 1000 % 60; *ms = time % 1000;
-	return 1;
+	return VB(1);
 }
+
+void Nothing(Ctl *c) { (void)c; }
+void SetLicence(Ctl *c, BSTR key) { (void)c; (void)key; }

@@ -42,18 +42,6 @@ static VBOOL CalculateScaleValue(Scale *t, int32_t hwnd, int32_t x, int32_t y, d
 	return VB(to_value(y, t->s.lo, t->s.hi, WIN_H, -WIN_H, v));
 }
 
-static double MakeTimeValue(Scale *t, int16_t y, int16_t mo, int16_t d, int16_t h, int16_t mi, int16_t s, int16_t ms)
-{
-	(void)t;
-	return make_time(y, mo, d, h, mi, s, ms);
-}
-
-static VBOOL SplitTimeValue(Scale *t, double v, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms)
-{
-	(void)t;
-	return VB(split_time(v, y, mo, d, h, mi, s, ms));
-}
-
 static BSTR FormatDataString(Scale *t, double v)
 {
 	char buf[64];
@@ -91,10 +79,6 @@ static int32_t SetStandardCursor(Scale *t, int32_t c) { return set_cursor(t, STA
 static int32_t SetLButtonCursor(Scale *t, int32_t c) { return set_cursor(t, LBUTTON, c); }
 static int32_t SetRButtonCursor(Scale *t, int32_t c) { return set_cursor(t, RBUTTON, c); }
 static int32_t SetMButtonCursor(Scale *t, int32_t c) { return set_cursor(t, MBUTTON, c); }
-
-/* AboutBox, CallUserDialog and PrintScale draw and show nothing; SetLicence accepts no key. */
-static void Nothing(Scale *t) { (void)t; }
-static void SetLicence(Scale *t, BSTR key) { (void)t; (void)key; }
 
 static void *scale_vtbl[] = { CTL_SLOTS, (void *)Nothing, (void *)CalculateScalePoint, (void *)CalculateScaleValue,
 	(void *)MakeTimeValue, (void *)SplitTimeValue, (void *)FormatDataString, (void *)SaveScale, (void *)RestoreScale,

@@ -371,23 +371,11 @@ static VBOOL CalculateScaleValue(Trend *t, int32_t sn, int32_t hwnd, int32_t x, 
 	return VB(to_value(y, s->YScActualRangeMin, s->YScActualRangeMax, WIN_H, -WIN_H, v));
 }
 
-static double MakeTimeValue(Trend *t, int16_t y, int16_t mo, int16_t d, int16_t h, int16_t mi, int16_t s, int16_t ms)
-{
-	(void)t;
-	return make_time(y, mo, d, h, mi, s, ms);
-}
-
-static VBOOL SplitTimeValue(Trend *t, double v, int16_t *y, int16_t *mo, int16_t *d, int16_t *h, int16_t *mi, int16_t *s, int16_t *ms)
-{
-	(void)t;
-	return VB(split_time(v, y, mo, d, h, mi, s, ms));
-}
-
 static BSTR FormatDataString(Trend *t, int32_t sn, double v)
 {
 	char buf[64] = "";
 	int16_t y, mo, d, h, mi, s, ms;
-	if (sn == 0 && split_time(v, &y, &mo, &d, &h, &mi, &s, &ms))
+	if (sn == 0 && SplitTimeValue(&t->c, v, &y, &mo, &d, &h, &mi, &s, &ms))
 		snprintf(buf, sizeof buf, "%04d-%02d-%02d %02d:%02d:%02d", y, mo, d, h, mi, s);
 	else if (YSC_OK(sn) && t->s.ysc[sn - 1].YScRangeRes > 0) {
 		int decimals = 0;
@@ -442,10 +430,6 @@ static void PrintTrend(Trend *t, int32_t hdc, int32_t left, int32_t top, int32_t
 	(void)rotate; (void)legend;
 	RAISE(&t->c, EV_OWNERDRAWUPDATECALL, HRESULT (*)(Unk *, int32_t, int32_t, int32_t, int32_t, int32_t), hdc, left, top, width, height);
 }
-
-/* CallUserDialog and AboutBox show nothing; SetLicence accepts no key. */
-static void Nothing(Trend *t) { (void)t; }
-static void SetLicence(Trend *t, BSTR key) { (void)t; (void)key; }
 
 #define SLOTS(name, T) (void *)get_##name, (void *)set_##name,
 static void *trend_vtbl[] = { CTL_SLOTS, YSC_PROPS(SLOTS) (void *)get_CurveText, (void *)set_CurveText,

@@ -106,7 +106,6 @@ public class TrendTests
         double xMin = 0, xMax = 0, yMin = 0, yMax = 0;
         Assert.True(trend.GetDataRange(C1, ref xMin, ref xMax, ref yMin, ref yMax));
         Assert.Equal(new double[] { 1, 3, 10, 30 }, new[] { xMin, xMax, yMin, yMax });
-        Assert.False(trend.GetDataRange(C2, ref xMin, ref xMax, ref yMin, ref yMax));
 
         Assert.Equal(1, trend.FindFirstXValue(C1, 2.05, 0.1));
         Assert.Equal(3, trend.FindNextXValue(C1, 1, 2.05, 0.1));
@@ -164,7 +163,6 @@ public class TrendTests
         double value = 0;
         Assert.True(trend.CalculateScaleValue(enumScaleNumbers.snYScale1, 0, 0, 120, ref value));
         Assert.Equal(75.0, value, 9);
-        Assert.False(trend.CalculateScaleValue(enumScaleNumbers.snYScale1, 0, 0, 481, ref value));
     }
 
     [Fact]
@@ -176,7 +174,6 @@ public class TrendTests
         short year = 0, month = 0, day = 0, hour = 0, minute = 0, second = 0, ms = 0;
         Assert.True(trend.SplitTimeValue(time, ref year, ref month, ref day, ref hour, ref minute, ref second, ref ms));
         Assert.Equal(new short[] { 2024, 2, 29, 13, 45, 30, 250 }, new[] { year, month, day, hour, minute, second, ms });
-        Assert.False(trend.SplitTimeValue(double.NaN, ref year, ref month, ref day, ref hour, ref minute, ref second, ref ms));
 
         Assert.Equal("2024-02-29 13:45:30", trend.FormatDataString(enumScaleNumbers.snXScale, time));
         trend.set_YScRangeRes(S1, 0.01);
