@@ -105,7 +105,7 @@ namespace TRVIEWERLib
 			{
 				// Count is read before RemoveAt, so tmp1 <= 1 means the removed sink was the only
 				// one.
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -167,7 +167,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -222,7 +222,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -277,7 +277,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -332,7 +332,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -387,7 +387,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -442,7 +442,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -497,7 +497,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -552,7 +552,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -607,7 +607,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -662,7 +662,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -717,7 +717,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DScaleEvents_SinkHelper tmp13 = (_DScaleEvents_SinkHelper)m_aEventSinkHelpers[tmp2];

@@ -107,7 +107,7 @@ namespace TRVIEWERLib
 			{
 				// Count is read before RemoveAt, so tmp1 <= 1 means the removed sink was the only
 				// one.
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -170,7 +170,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -225,7 +225,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -280,7 +280,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -335,7 +335,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -390,7 +390,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -445,7 +445,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -500,7 +500,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -555,7 +555,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -610,7 +610,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -665,7 +665,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -720,7 +720,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];
@@ -775,7 +775,7 @@ namespace TRVIEWERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int tmp1 = m_aEventSinkHelpers.Count;
+				int tmp1 = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int tmp2 = 0; tmp2 < tmp1; tmp2++)
 				{
 					_DTrendEvents_SinkHelper tmp13 = (_DTrendEvents_SinkHelper)m_aEventSinkHelpers[tmp2];

@@ -43,9 +43,11 @@ public class EventProviderTests
     [Fact]
     public void RemovingAnUnattachedHandlerChangesNothingAndAfterTheLastRemoveAnAddConnectsAgain()
     {
+        events.remove_CurveChanged(a);
         events.add_CurveChanged(a);
         events.remove_CurveChanged(b);
         Assert.Equal(new[] { "a" }, Raise());
+        events.remove_CurveChanged(a);
         events.remove_CurveChanged(a);
         Assert.Empty(Raise());
         events.add_CurveChanged(b);

@@ -54,6 +54,7 @@ public class ScaleTests
         int count = 0;
         _DScaleEvents_ScaleRangeChangedEventHandler handler = () => count++;
         short id = scale.SaveScale();
+        events.remove_ScaleRangeChanged(handler);
         events.add_ScaleRangeChanged(handler);
         scale.RestoreScale(id, false);
         Assert.Equal(1, count);
