@@ -3,116 +3,86 @@ namespace TRVIEWERLib {
     
     
     /// <summary>
-    /// Event sink for the scale control. COM raises these by DispId, so each DispId must match the
-    /// control's type library; renaming a method is harmless, but changing a DispId or a parameter
-    /// list stops that event from arriving.
+    /// Dispatch-only interface: members are called late-bound through IDispatch, so the DispId, not
+    /// the declaration order, selects the member.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    [System.Runtime.InteropServices.GuidAttribute("6BA2FAD2-992B-11D0-882F-0000C094BBBC")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("6BA2FAD1-992B-11D0-882F-0000C094BBBC")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    public interface _DScaleEvents {
-        
-        #region Methods
-        
-        /// <summary>
-        /// The negative DispIds from -600 to -608 are the standard OLE stock event ids, so hosts
-        /// route these like the stock events of any ActiveX control.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-600)]
-        void Click();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-601)]
-        void DblClick();
+    public interface _DScale {
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
+        void AboutBox();
         
         /// <summary>
-        /// Description and CancelDisplay are passed by reference, so a handler can rewrite the
-        /// message and set CancelDisplay to true to keep the control from showing it.
+        /// The bool result reports success; pX and pY are written only as out values and are
+        /// meaningful only when it returns true.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-608)]
-        void Error(short Number, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Description, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Error)] int Scode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        bool CalculateScalePoint([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hWnd, double Value, ref int pX, ref int pY);
         
         /// <summary>
-        /// KeyCode is by reference; a handler may change it, and by the usual ActiveX convention
-        /// setting it to zero swallows the key.
+        /// Reverse of CalculateScalePoint: takes a point for the given window and writes the
+        /// matching scale value to pValue.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-602)]
-        void KeyDown(ref short KeyCode, short Shift);
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        bool CalculateScaleValue([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hWnd, int X, int Y, ref double pValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        double MakeTimeValue(short Year, short Month, short Day, short Hour, short Minute, short Second, short MilliSec);
         
         /// <summary>
-        /// KeyAscii is by reference, so a handler can replace the character or set it to zero to
-        /// drop it.
+        /// Inverse of MakeTimeValue; the parts are returned through the ref arguments and the bool
+        /// result reports whether the split succeeded.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-603)]
-        void KeyPress(ref short KeyAscii);
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        bool SplitTimeValue(double TimeValue, ref short pYear, ref short pMonth, ref short pDay, ref short pHour, ref short pMinute, ref short pSecond, ref short pMilliSec);
         
-        [System.Runtime.InteropServices.DispIdAttribute(-604)]
-        void KeyUp(ref short KeyCode, short Shift);
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string FormatDataString(double Value);
         
         /// <summary>
-        /// X and Y are pixel positions in the control's client area, as the OLE_XPOS_PIXELS and
-        /// OLE_YPOS_PIXELS aliases state.
+        /// Returns an id that RestoreScale later accepts; DeleteStack there hints that saved states
+        /// are kept on a stack.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(-605)]
-        void MouseDown(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        short SaveScale();
         
-        [System.Runtime.InteropServices.DispIdAttribute(-606)]
-        void MouseMove(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        bool RestoreScale(short SaveScaleID, bool DeleteStack);
         
-        [System.Runtime.InteropServices.DispIdAttribute(-607)]
-        void MouseUp(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        void CallUserDialog();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        void SetLicence([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Licence);
         
         /// <summary>
-        /// LastColor is an OLE_COLOR, which is unsigned, so it maps to uint rather than int.
+        /// OLE_HANDLE values are 32-bit, so handles travel as int; each cursor setter takes the new
+        /// cursor handle and returns a handle.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void ScaleColorChanged(short ColorID, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_COLOR")] uint LastColor);
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")]
+        int SetStandardCursor([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int NewCursor);
         
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void TimeFormatChanged();
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")]
+        int SetLButtonCursor([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int NewCursor);
         
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void ScaleRangeChanged();
-        #endregion
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")]
+        int SetRButtonCursor([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int NewCursor);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")]
+        int SetMButtonCursor([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int NewCursor);
+        
+        /// <summary>
+        /// hDC is a device-context handle passed as a 32-bit int; Left, Top, Width and Height give
+        /// the output rectangle on that device.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        void PrintScale([System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_HANDLE")] int hDC, int Left, int Top, int Width, int Height);
     }
-    
-    /// <summary>
-    /// These delegates mirror the sink methods one to one; their parameter lists and marshalling
-    /// must stay identical to the matching _DScaleEvents member, or event binding fails.
-    /// </summary>
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_ClickEventHandler();
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_DblClickEventHandler();
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_ErrorEventHandler(short Number, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Description, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Error)] int Scode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_KeyPressEventHandler(ref short KeyAscii);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_ScaleColorChangedEventHandler(short ColorID, [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.OLE_COLOR")] uint LastColor);
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_TimeFormatChangedEventHandler();
-    
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void _DScaleEvents_ScaleRangeChangedEventHandler();
 }
