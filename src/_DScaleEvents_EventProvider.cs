@@ -8,7 +8,7 @@ namespace TRVIEWERLib
 	/// a separate sink per handler.
 	/// </summary>
 	[System.Runtime.InteropServices.ComEventInterface(typeof(_DScaleEvents), typeof(_DScaleEvents_EventProvider))]
-	[System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden )))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public interface _DScaleEvents_Event
 	{
 		void add_ScaleRangeChanged(_DScaleEvents_ScaleRangeChangedEventHandler A_1);
@@ -37,7 +37,7 @@ namespace TRVIEWERLib
 		void remove_Click(_DScaleEvents_ClickEventHandler A_1);
 	}
 
-	[System.Runtime.InteropServices.TypeLibType(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden )))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	sealed partial class _DScaleEvents_EventProvider : _DScaleEvents_Event, IDisposable
 	{
 
@@ -55,12 +55,10 @@ namespace TRVIEWERLib
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tmp0 = null;
 			// The event interface ID. It must identify the interface the sink implements, or
 			// FindConnectionPoint finds no matching point.
-			System.Guid tmp1 = new System.Guid(new byte[] { 210,250,162,107,43,153,208,17,136,47,0,0,192,148,187,188} );
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)tmp0;
+			System.Guid tmp1 = typeof(_DScaleEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

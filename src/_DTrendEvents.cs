@@ -8,8 +8,8 @@ namespace TRVIEWERLib
     // _DTrendEvents
     // </summary>
     [System.Runtime.InteropServices.Guid("6BA2FAD6-992B-11D0-882F-0000C094BBBC")]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DTrendEvents
     {
